@@ -5,10 +5,10 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Norvano.VW.RT.Web.Core;
-using Norvano.VW.RT.Web.Controls;
-using Norvano.VW.RT.State; //added for webcallout
-using Plf.Norvano.WebCallout.Interface;//added for webcallout
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.State; //added for webcallout
+using Plf.Ramco.WebCallout.Interface;//added for webcallout
 using System.Web;
 namespace ScreenIlboCallouts
 {
