@@ -61,13 +61,11 @@ namespace IlboHost
             Show("Constructor_End", callout.Constructor_End(ref items));
             Console.WriteLine("context items: " + items.Count);
 
-            string lastEvent = "";
             for (int i = 1; i < args.Length; i += 2)
             {
                 string control = args[i], eventName = args[i + 1], service = eventName, url;
                 string task = "(\"" + control + "\", \"" + eventName + "\")";
                 bool serviceResult = true;
-                lastEvent = eventName;
 
                 // Perform the task.
                 Show("PreProcess1", screen.PreProcess1());
@@ -105,6 +103,7 @@ namespace IlboHost
             }
 
             // The tab.
+            string lastEvent = args.Length > 1 ? args[args.Length - 1] : "";
             XmlDocument doc = new XmlDocument();
             XmlElement tab = doc.CreateElement("tab");
             tab.SetAttribute("name", ilbo);

@@ -17,6 +17,20 @@ namespace ScreenIlboCallouts.Tests
     {
         public static readonly TheoryData<string> Names = new TheoryData<string> { "crvwcrmain", "crvwcrent", "crvwcrdiscadl", "ScreenIlboCallOut" };
 
+        // What the runtime hands a callout: the context items, the session manager and its message object, null for the rest.
+        private Dictionary<string, object> items = new Dictionary<string, object>();
+        private ISessionManager sm = new SessionManager();
+        private IMessage message;
+        private IContext smContext;
+        private IScreenObjectLauncher launcher;
+        private IDataBroker broker;
+        private bool serviceResult = true;
+
+        public CalloutTests()
+        {
+            message = sm.GetMessageObject();
+        }
+
         private static object Load(string name)
         {
             return Activator.CreateInstance(Assembly.Load("ScreenIlboCallouts").GetType("ScreenIlboCallouts." + name, true));
@@ -50,9 +64,8 @@ namespace ScreenIlboCallouts.Tests
         public void OpeningTheScreenGoesOnAndKeepsTheContextItems(string name)
         {
             IIlboCallOut callout = (IIlboCallOut)Load(name);
-            Dictionary<string, object> given = new Dictionary<string, object> { { "ilbo", name } }, items = given;
-            ISessionManager sm = new SessionManager();
-            IContext smContext = null;
+            Dictionary<string, object> given = new Dictionary<string, object> { { "ilbo", name } };
+            items = given;
 
             Assert.True(callout.Constructor_Start(ref items));
             callout.InitializeControls_Start(ref items);
@@ -74,13 +87,6 @@ namespace ScreenIlboCallouts.Tests
             object loaded = Load(name);
             IILBO screen = (IILBO)loaded;
             IIlboCallOut callout = (IIlboCallOut)loaded;
-            Dictionary<string, object> items = new Dictionary<string, object>();
-            ISessionManager sm = new SessionManager();
-            IMessage message = sm.GetMessageObject();
-            IContext smContext = null;
-            IScreenObjectLauncher launcher = null;
-            IDataBroker broker = null;
-            bool serviceResult = true;
             string service = "click";
             List<string> urls = new List<string>();
             string url;
@@ -104,13 +110,6 @@ namespace ScreenIlboCallouts.Tests
         public void PerformingATaskAsAnAsyncWebCallGoesOn(string name)
         {
             IIlboCallOut callout = (IIlboCallOut)Load(name);
-            Dictionary<string, object> items = new Dictionary<string, object>();
-            ISessionManager sm = new SessionManager();
-            IMessage message = sm.GetMessageObject();
-            IContext smContext = null;
-            IScreenObjectLauncher launcher = null;
-            IDataBroker broker = null;
-            bool serviceResult = true;
 
             Assert.True(callout.BeginPerformTask_Start(null, new VWRequestState(), ref items));
             Assert.True(callout.BeginPerformTask_End(null, new VWRequestState(), ref items));
@@ -136,7 +135,6 @@ namespace ScreenIlboCallouts.Tests
             object loaded = Load(name);
             IILBO screen = (IILBO)loaded;
             IIlboCallOut callout = (IIlboCallOut)loaded;
-            Dictionary<string, object> items = new Dictionary<string, object>();
             XmlElement tab = new XmlDocument().CreateElement("tab");
             tab.SetAttribute("name", name);
 
