@@ -85,8 +85,9 @@ namespace IlboHost
                     ref smContext, ref sm, ref message, ref launcher, ref broker, ref serviceResult), url);
 
                 // The same task as an async web call.
-                Show("BeginPerformTask_Start" + task, callout.BeginPerformTask_Start(null, new VWRequestState(), ref items));
-                Show("BeginPerformTask_End" + task, callout.BeginPerformTask_End(null, new VWRequestState(), ref items));
+                VWRequestState request = new VWRequestState();
+                Show("BeginPerformTask_Start" + task, callout.BeginPerformTask_Start(null, request, ref items));
+                Show("BeginPerformTask_End" + task, callout.BeginPerformTask_End(null, request, ref items));
                 Show("EndPerformTask_Start" + task, callout.EndPerformTask_Start(null));
                 Show("EndPerformTask_End" + task, callout.EndPerformTask_End(null, ref items,
                     ref smContext, ref sm, ref message, ref launcher, ref broker, ref serviceResult));

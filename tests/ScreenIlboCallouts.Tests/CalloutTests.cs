@@ -111,8 +111,9 @@ namespace ScreenIlboCallouts.Tests
         {
             IIlboCallOut callout = (IIlboCallOut)Load(name);
 
-            Assert.True(callout.BeginPerformTask_Start(null, new VWRequestState(), ref items));
-            Assert.True(callout.BeginPerformTask_End(null, new VWRequestState(), ref items));
+            VWRequestState request = new VWRequestState();
+            Assert.True(callout.BeginPerformTask_Start(null, request, ref items));
+            Assert.True(callout.BeginPerformTask_End(null, request, ref items));
             Assert.True(callout.EndPerformTask_Start(null));
             Assert.True(callout.EndPerformTask_End(null, ref items, ref smContext, ref sm, ref message, ref launcher, ref broker, ref serviceResult));
         }
