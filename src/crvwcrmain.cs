@@ -64,8 +64,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "ep_ui_prf : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0010", exx.Message);
+                this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -93,8 +92,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str= { "ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0009", exx.Message);
+                this.FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 throw new Exception(exx.Message, exx);  
             }
         }
@@ -107,8 +105,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str= { "ep_ui_prf : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0006", exx.Message);
+                this.FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -175,8 +172,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "ep_ui_prf : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0016", exx.Message);
+                this.FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -189,8 +185,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "ep_ui_prf : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                this.FillMessageObject(string.Concat(str), "ILBO0017", exx.Message);
+                this.FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -926,8 +921,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str= { "crvwcrmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0009", exx.Message);
+                this.FillMessageObject("crvwcrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -941,8 +935,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str= { "crvwcrmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0009", exx.Message);
+                this.FillMessageObject("crvwcrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -956,8 +949,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str= { "crvwcrmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0009", exx.Message);
+                this.FillMessageObject("crvwcrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -971,8 +963,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str= { "crvwcrmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0009", exx.Message);
+                this.FillMessageObject("crvwcrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -986,8 +977,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str= { "crvwcrmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0009", exx.Message);
+                this.FillMessageObject("crvwcrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1001,8 +991,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str= { "crvwcrmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0009", exx.Message);
+                this.FillMessageObject("crvwcrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1016,8 +1005,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str= { "crvwcrmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0009", exx.Message);
+                this.FillMessageObject("crvwcrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1031,8 +1019,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str= { "crvwcrmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0009", exx.Message);
+                this.FillMessageObject("crvwcrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1046,8 +1033,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str= { "crvwcrmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0009", exx.Message);
+                this.FillMessageObject("crvwcrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1063,8 +1049,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str= { "crvwcrmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0009", exx.Message);
+                this.FillMessageObject("crvwcrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1079,8 +1064,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str= { "crvwcrmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0009", exx.Message);
+                this.FillMessageObject("crvwcrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1095,8 +1079,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str= { "crvwcrmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0009", exx.Message);
+                this.FillMessageObject("crvwcrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1109,8 +1092,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "crvwcrmain : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0010", exx.Message);
+                this.FillMessageObject("crvwcrmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1123,8 +1105,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "crvwcrmain : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0010", exx.Message);
+                this.FillMessageObject("crvwcrmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1137,8 +1118,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "crvwcrmain : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0010", exx.Message);
+                this.FillMessageObject("crvwcrmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1151,8 +1131,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "crvwcrmain : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0010", exx.Message);
+                this.FillMessageObject("crvwcrmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1165,8 +1144,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "crvwcrmain : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0010", exx.Message);
+                this.FillMessageObject("crvwcrmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1179,8 +1157,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "crvwcrmain : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0010", exx.Message);
+                this.FillMessageObject("crvwcrmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1193,8 +1170,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "crvwcrmain : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0010", exx.Message);
+                this.FillMessageObject("crvwcrmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1207,8 +1183,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "crvwcrmain : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0010", exx.Message);
+                this.FillMessageObject("crvwcrmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1670,8 +1645,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "crvwcrmain : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0016", exx.Message);
+                this.FillMessageObject("crvwcrmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1684,8 +1658,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "crvwcrmain : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0016", exx.Message);
+                this.FillMessageObject("crvwcrmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1698,8 +1671,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "crvwcrmain : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0016", exx.Message);
+                this.FillMessageObject("crvwcrmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1712,8 +1684,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "crvwcrmain : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0016", exx.Message);
+                this.FillMessageObject("crvwcrmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1726,8 +1697,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "crvwcrmain : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0016", exx.Message);
+                this.FillMessageObject("crvwcrmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1740,8 +1710,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "crvwcrmain : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(str), "ILBO0016", exx.Message);
+                this.FillMessageObject("crvwcrmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1754,8 +1723,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "crvwcrmain : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                this.FillMessageObject(string.Concat(str), "ILBO0017", exx.Message);
+                this.FillMessageObject("crvwcrmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1768,8 +1736,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "crvwcrmain : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                this.FillMessageObject(string.Concat(str), "ILBO0017", exx.Message);
+                this.FillMessageObject("crvwcrmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1782,8 +1749,7 @@ namespace ScreenIlboCallouts
             }
             catch (Exception exx)
             {
-                string[] str = { "crvwcrmain : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                this.FillMessageObject(string.Concat(str), "ILBO0017", exx.Message);
+                this.FillMessageObject("crvwcrmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
