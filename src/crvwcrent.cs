@@ -18,9 +18,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                IControl Control;
-                Control = null;
-                return Control;
+                return null;
 
             }
             catch (Exception e)
@@ -33,8 +31,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -72,9 +69,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                IGlobalVariable gv;
-                gv = null;
-                return gv;
+                return null;
             }
             catch (Exception e)
             {
@@ -102,8 +97,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
 
             }
             catch (Exception e)
@@ -190,8 +184,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
 
             }
             catch (Exception e)
@@ -216,8 +209,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                bool oResult = true;
-                return oResult;
+                return true;
 
             }
             catch (Exception e)
@@ -586,9 +578,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                IControl Control;
-                Control = null;
-                return Control;
+                return null;
 
             }
             catch (Exception e)
@@ -601,9 +591,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                IControl Control;
-                Control = null;
-                return Control;
+                return null;
 
             }
             catch (Exception e)
@@ -616,9 +604,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                IControl Control;
-                Control = null;
-                return Control;
+                return null;
 
             }
             catch (Exception e)
@@ -631,9 +617,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                IControl Control;
-                Control = null;
-                return Control;
+                return null;
 
             }
             catch (Exception e)
@@ -646,9 +630,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                IControl Control;
-                Control = null;
-                return Control;
+                return null;
 
             }
             catch (Exception e)
@@ -661,9 +643,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                IControl Control;
-                Control = null;
-                return Control;
+                return null;
 
             }
             catch (Exception e)
@@ -677,8 +657,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -690,8 +669,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -703,8 +681,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -716,8 +693,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -729,8 +705,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -742,8 +717,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -756,8 +730,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
 
             }
             catch (Exception e)
@@ -770,8 +743,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
 
             }
             catch (Exception e)
@@ -784,8 +756,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
 
             }
             catch (Exception e)
@@ -798,8 +769,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
 
             }
             catch (Exception e)
@@ -812,8 +782,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
 
             }
             catch (Exception e)
@@ -826,8 +795,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
 
             }
             catch (Exception e)
@@ -914,9 +882,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                IGlobalVariable gv;
-                gv = null;
-                return gv;
+                return null;
             }
             catch (Exception e)
             {
@@ -928,9 +894,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                IGlobalVariable gv;
-                gv = null;
-                return gv;
+                return null;
             }
             catch (Exception e)
             {
@@ -1503,8 +1467,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                object oResult = null;
-                return oResult;
+                return null;
 
             }
             catch (Exception e)
@@ -1517,8 +1480,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                object oResult = null;
-                return oResult;
+                return null;
 
             }
             catch (Exception e)
@@ -1531,8 +1493,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                object oResult = null;
-                return oResult;
+                return null;
 
             }
             catch (Exception e)
@@ -1545,8 +1506,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                object oResult = null;
-                return oResult;
+                return null;
 
             }
             catch (Exception e)
@@ -1559,8 +1519,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                object oResult = null;
-                return oResult;
+                return null;
 
             }
             catch (Exception e)
@@ -1573,8 +1532,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                object oResult = null;
-                return oResult;
+                return null;
 
             }
             catch (Exception e)
@@ -1760,8 +1718,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
 
             }
             catch (Exception e)
@@ -1774,8 +1731,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
 
             }
             catch (Exception e)
@@ -1788,8 +1744,7 @@ namespace ScreenIlboCallouts
         {
             try
             {
-                String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
 
             }
             catch (Exception e)
