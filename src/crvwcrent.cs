@@ -1811,7 +1811,7 @@ namespace ScreenIlboCallouts
         }
         #region Web Call Out related Methods
 
-        #region Methods and properties for SYNC Asynchronous Web Call
+        #region Methods and properties for FCWebcallOut Asynchronous Web Call
         /// <summary>
         /// This is a OVERLOADED Method -> For FCWebcallOut
         /// Add the logic which needs to be processed before completing a call i.e. in BeginPerformTask().
@@ -1934,9 +1934,9 @@ namespace ScreenIlboCallouts
         {
             return true;
         }
-        #endregion Methods and properties for SYNC Asynchronous Web Call
+        #endregion Methods and properties for FCWebcallOut Asynchronous Web Call
 
-        #region Methods and properties for CLAIMED Asynchronous Web Call
+        #region Methods and properties for WSWebCallOut Asynchronous Web Call
 
 
         /// <summary>
@@ -1966,7 +1966,7 @@ namespace ScreenIlboCallouts
         }
         
 
-        #endregion Methods and properties for CLAIMED Asynchronous Web Call
+        #endregion Methods and properties for WSWebCallOut Asynchronous Web Call
 
         public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
