@@ -485,7 +485,7 @@ public void FillMessageObject(string sMethod, string sErrNumber, string sErrMess
             objMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");          
             
         }
-        catch (Exception ex)
+        catch (Exception)
         {           
         }
     }
